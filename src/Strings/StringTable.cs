@@ -3,7 +3,7 @@ using System.Text;
 
 namespace Strings
 {
-    [StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet=System.Runtime.InteropServices.CharSet.Auto)]
+    [StructLayout(LayoutKind.Auto, CharSet=CharSet.Auto)]
     internal class StringTable
     {
         /// <summary>
