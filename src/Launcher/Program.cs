@@ -26,10 +26,9 @@ namespace Launcher
                 }
                 catch (Exception err2)
                 {
-                    message = StringTable.GetErrorFormat();
                     // Both messages go into one format argument: the original error, the
                     // separator, then the error from formatting.
-                    message = string.Format(message, err.Message + StringTable.GetSeparator() + err2.Message);
+                    message = string.Format(StringTable.GetErrorFormat(), err.Message + StringTable.GetSeparator() + err2.Message);
                     caption = StringTable.GetErrorTitle();
                 }
                 // Main returns after the box closes, so the process exits once the user dismisses
