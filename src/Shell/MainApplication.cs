@@ -26,7 +26,7 @@ namespace Shell
         {
             ((SettingsHost.SettingsStore)AppContextCommonGeneric<AppContextKey.AppContextKeyCore>.Default).SetApplicationLogoSmallImage(GalroNix.WeMp3Joiner.Startup.Properties.Resources.app);
             _mainForm = new MainForm.MainFormCore();
-			return _mainForm;
+            return _mainForm;
         }
     }
 }
