@@ -14,10 +14,10 @@ namespace Shell
             // The base must be initialised before the settings store and services below are used.
             base.Initialize(false);
             SettingsHost.SettingsStore.DefaultApplicationName = StringTable.GetProductName();
-            SettingsHost.SettingsStore.DefaultApplicationIntName = StringTable.GetOpenMark();
+            SettingsHost.SettingsStore.DefaultApplicationIntName = StringTable.GetApplicationIntName();
             // The version label comes from the string table, which is why it runs after the names
             // are set.
-            SettingsHost.SettingsStore.GetDialogProductVersionByLabel(StringTable.GetCloseMark(), StringTable.GetFileFilter(), false);
+            SettingsHost.SettingsStore.GetDialogProductVersionByLabel(StringTable.GetVersionLabel(), StringTable.GetFileFilter(), false);
             SettingsHost.SettingsStore.SetApplicationFolder(StringTable.GetOutputFolder());
             // Services start last, after the name, version and folder are set.
             ServiceHost.ServiceRoot.StartupService.Startup();

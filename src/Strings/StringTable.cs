@@ -37,8 +37,8 @@ namespace Strings
         public static string GetLabelText() { return decodedCache[5] ?? Decode(5, 331, 13); }
         public static string GetAboutText() { return decodedCache[6] ?? Decode(6, 344, 20); }
         public static string GetProductName() { return decodedCache[7] ?? Decode(7, 364, 11); }
-        public static string GetOpenMark() { return decodedCache[8] ?? Decode(8, 375, 1); }
-        public static string GetCloseMark() { return decodedCache[9] ?? Decode(9, 376, 1); }
+        public static string GetApplicationIntName() { return decodedCache[8] ?? Decode(8, 375, 1); }
+        public static string GetVersionLabel() { return decodedCache[9] ?? Decode(9, 376, 1); }
         public static string GetFileFilter() { return decodedCache[10] ?? Decode(10, 377, 10); }
         public static string GetOutputFolder() { return decodedCache[11] ?? Decode(11, 387, 7); }
         public static string GetHelpText() { return decodedCache[12] ?? Decode(12, 394, 57); }
